@@ -264,7 +264,7 @@ namespace AxAxImagesLib
             top = 0;
             right = 0;
             bottom = 0;
-            this.ocx.GetSelRect(ref left, ref top, ref right, ref bottom);
+            this.ocx.GetSelRect(out left, out top, out right, out bottom);
         }
 
         public virtual void Redraw()
@@ -295,7 +295,7 @@ namespace AxAxImagesLib
             top = 0;
             right = 0;
             bottom = 0;
-            this.ocx.GetDisplayRect(ref left, ref top, ref right, ref bottom);
+            this.ocx.GetDisplayRect(out left, out top, out right, out bottom);
         }
 
         public virtual void BindToPage(AxImagesLib.AxPage pAxPage)

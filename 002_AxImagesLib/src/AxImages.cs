@@ -1,6 +1,8 @@
 namespace AxImagesLib {
+    using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
     
     
     [ClassInterface(ClassInterfaceType.None)]
@@ -13,9 +15,38 @@ namespace AxImagesLib {
         [DispId(2)]
         public virtual extern void DoModal([In, ComAliasName("stdole.OLE_HANDLE")] int hWnd);
 
+        [DispId(3)]
+        public virtual extern string PathName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        [DispId(4)]
+        public virtual extern string FileName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         public virtual extern void SetRegistry([In, ComAliasName("stdole.OLE_HANDLE")] int hKey, [In, MarshalAs(UnmanagedType.BStr)] string SubKey);
+
+        [DispId(7)]
+        public virtual extern string FileExt { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        [DispId(8)]
+        public virtual extern int StartPosition { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(9)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_NextPathName([In, Out] ref int Position);
+
+        [DispId(10)]
+        public virtual extern string InitDir { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.BStr), In()] set; }
+
+        [DispId(12)]
+        public virtual extern int Flags { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(13)]
+        public virtual extern int Options { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(14)]
+        public virtual extern int LastError { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
     public enum AXC_SwapChannels {
@@ -319,6 +350,9 @@ namespace AxImagesLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(19)]
         public virtual extern void RemovePage([MarshalAs(UnmanagedType.Interface)] out AxPage ppAxPage, [In] int Index);
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IAxImageEvents_InProgressEventHandler InProgress;
     }
     
     [ClassInterface(ClassInterfaceType.None)]
@@ -406,6 +440,72 @@ namespace AxImagesLib {
         {
             m_dwCookie = 0;
             m_Fire_InProgressDelegate = null;
+        }
+    }
+
+    public abstract class _EventProviderBase<TSource>
+    {
+        private readonly IConnectionPointContainer m_ConnectionPointContainer;
+        private IConnectionPoint m_ConnectionPoint;
+        private readonly List<KeyValuePair<System.Delegate, int>> m_aCookies = new List<KeyValuePair<System.Delegate, int>>();
+
+        protected _EventProviderBase(object pointContainer) => m_ConnectionPointContainer = (IConnectionPointContainer)pointContainer;
+
+        protected int Advise(object sinkHelper, System.Delegate handler)
+        {
+            lock (m_aCookies)
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    var iid = typeof(TSource).GUID;
+                    m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
+                }
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
+                m_aCookies.Add(new KeyValuePair<System.Delegate, int>(handler, cookie));
+                return cookie;
+            }
+        }
+
+        protected void Unadvise(System.Delegate handler)
+        {
+            lock (m_aCookies)
+            {
+                int index = m_aCookies.FindIndex(entry => Equals(entry.Key, handler));
+                if (index < 0)
+                    return;
+                m_ConnectionPoint.Unadvise(m_aCookies[index].Value);
+                m_aCookies.RemoveAt(index);
+            }
+        }
+    }
+
+    public sealed class _IAxImageEvents_EventProvider : _EventProviderBase<_IAxImageEvents>, _IAxImageEvents_Event
+    {
+        public _IAxImageEvents_EventProvider(object pointContainer) : base(pointContainer) { }
+
+        public event _IAxImageEvents_InProgressEventHandler InProgress
+        {
+            add
+            {
+                var sinkHelper = new _IAxImageEvents_SinkHelper { m_InProgressDelegate = value };
+                sinkHelper.m_dwCookie = Advise(sinkHelper, value);
+            }
+            remove => Unadvise(value);
+        }
+    }
+
+    public sealed class _IAxPageEvents_EventProvider : _EventProviderBase<_IAxPageEvents>, _IAxPageEvents_Event
+    {
+        public _IAxPageEvents_EventProvider(object pointContainer) : base(pointContainer) { }
+
+        public event _IAxPageEvents_Fire_InProgressEventHandler Fire_InProgress
+        {
+            add
+            {
+                var sinkHelper = new _IAxPageEvents_SinkHelper { m_Fire_InProgressDelegate = value };
+                sinkHelper.m_dwCookie = Advise(sinkHelper, value);
+            }
+            remove => Unadvise(value);
         }
     }
 }

@@ -422,5 +422,8 @@ namespace AxImagesLib {
         [System.Runtime.InteropServices.DispId(106)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void DrawF([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] int hDC, [System.Runtime.InteropServices.In()] int dstLeft, [System.Runtime.InteropServices.In()] int dstTop, [System.Runtime.InteropServices.In()] int dstRight, [System.Runtime.InteropServices.In()] int dstBottom, [System.Runtime.InteropServices.In()] double SrcLeft, [System.Runtime.InteropServices.In()] double SrcTop, [System.Runtime.InteropServices.In()] double SrcRight, [System.Runtime.InteropServices.In()] double SrcBottom, [System.Runtime.InteropServices.In()] int Flags, [System.Runtime.InteropServices.In()] en_AXC_ScaleMethod smethod);
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IAxPageEvents_Fire_InProgressEventHandler Fire_InProgress;
     }
 }

@@ -10,8 +10,22 @@ namespace AxImagesLib
         void SetPage([In, MarshalAs(UnmanagedType.Interface)] AxPage pAxPage);
         [DispId(2)]
         void DoModal([In, ComAliasName("stdole.OLE_HANDLE")] int ParentWnd);
+        [DispId(3)]
+        string PathName { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(4)]
+        string FileName { [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(5)]
         void SetRegistry([In, ComAliasName("stdole.OLE_HANDLE")] int hKey, [In, MarshalAs(UnmanagedType.BStr)] string SubKey);
+        [DispId(6)]
+        string InitDir { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(7)]
+        string InitFileName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(8)]
+        int Flags { get; set; }
+        [DispId(9)]
+        int Options { get; set; }
+        [DispId(10)]
+        int LastError { get; set; }
     }
 
     [StructLayout(LayoutKind.Sequential, Pack=4)]
@@ -24,12 +38,29 @@ namespace AxImagesLib
     [ComImport(), Guid("EC98C942-3A22-4339-9D21-FB00E0140431"), TypeLibType((short)4288)]
     public interface IAxView
     {
+        [DispId(-501)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint BackColor { get; set; }
         [DispId(1)]
         void BindToPage([In, MarshalAs(UnmanagedType.Interface)] AxPage pAxPage);
+        [DispId(2)]
+        int Scale { get; set; }
+        [DispId(3)]
+        tagSTRETCHSTYLE StretchStyle { get; set; }
+        [DispId(4)]
+        tagSMALLPOSITION Position { get; set; }
+        [DispId(5)]
+        bool ShowHScroll { get; set; }
+        [DispId(6)]
+        bool ShowVScroll { get; set; }
+        [DispId(7)]
+        bool ShowDisabledScrolls { get; set; }
         [DispId(8)]
         void GetDisplayRect(out int Left, out int Top, out int Right, out int Bottom);
         [DispId(9)]
         void SetDisplayRect([In] int Left, [In] int Top, [In] int Right, [In] int Bottom);
+        [DispId(10)]
+        bool AllowSelection { get; set; }
         [DispId(11)]
         void Redraw();
         [DispId(12)]
@@ -42,6 +73,8 @@ namespace AxImagesLib
         void UnbindPage();
         [DispId(0x10)]
         void _Internal_PageIsDestroying();
+        [DispId(17)]
+        AXC_DrawFlags DrawingType { get; set; }
     }
 
     [ComImport(), InterfaceType((short)1), Guid("0C733A30-2A1C-11CE-ADE5-00AA0044773D")]
@@ -131,6 +164,28 @@ namespace AxImagesLib
 
     [ComVisible(false)]
     public delegate void _IAxPageEvents_Fire_InProgressEventHandler([In] int State, [In] int Level);
+
+    [ComEventInterface(typeof(_IAxImageEvents), typeof(_IAxImageEvents_EventProvider)), ComVisible(false), TypeLibType((short)16)]
+    public interface _IAxImageEvents_Event
+    {
+        event _IAxImageEvents_InProgressEventHandler InProgress;
+    }
+
+    [ComEventInterface(typeof(_IAxPageEvents), typeof(_IAxPageEvents_EventProvider)), ComVisible(false), TypeLibType((short)16)]
+    public interface _IAxPageEvents_Event
+    {
+        event _IAxPageEvents_Fire_InProgressEventHandler Fire_InProgress;
+    }
+
+    [InterfaceType((short)2), TypeLibType((short)4096)]
+    public interface _IAxImageManagerEvents
+    {
+    }
+
+    [ComVisible(false), TypeLibType((short)16)]
+    public interface _IAxImageManagerEvents_Event
+    {
+    }
 
     public enum en_AXC_ScaleMethod
     {

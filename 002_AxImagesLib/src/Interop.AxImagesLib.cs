@@ -29,6 +29,50 @@ namespace AxImagesLib
     }
 
     /// <summary>
+    /// AxOpenDialogClass
+    /// </summary>
+    [Guid("5E4955EC-D70A-4DFD-A8B0-3815968819B2")]
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [CoClass(typeof(AxOpenDialogClass))]
+    public interface AxOpenDialog : IAxOpenDialog
+    {
+    }
+
+    /// <summary>
+    /// AxImageClass
+    /// </summary>
+    [Guid("9D9EB377-BB2F-49DB-97F3-B99ED89AD4F2")]
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [CoClass(typeof(AxImageClass))]
+    public interface AxImage : IAxImage, _IAxImageEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// AxImageManagerClass
+    /// </summary>
+    [Guid("38A6EC97-AA02-43DD-9D59-F0CD535BFE22")]
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [CoClass(typeof(AxImageManagerClass))]
+    public interface AxImageManager : IAxImageManager, _IAxImageManagerEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// AxPageClass
+    /// </summary>
+    [Guid("9374C614-AD58-4726-905F-430D638FC7BD")]
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [CoClass(typeof(AxPageClass))]
+    public interface AxPage : IAxPage, _IAxPageEvents_Event
+    {
+    }
+
+    /// <summary>
     /// AxSaveDialogClass
     /// </summary>
     [ComImport()]
@@ -52,11 +96,53 @@ namespace AxImagesLib
         public virtual extern void DoModal([In(), ComAliasName("stdole.OLE_HANDLE")] int ParentWnd);
 
         /// <summary>
+        /// PathName
+        /// </summary>
+        [DispId(3)]
+        public virtual extern string PathName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        /// <summary>
+        /// FileName
+        /// </summary>
+        [DispId(4)]
+        public virtual extern string FileName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        /// <summary>
         /// SetRegistry
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         public virtual extern void SetRegistry([In(), ComAliasName("stdole.OLE_HANDLE")] int hKey, [MarshalAs(UnmanagedType.BStr), In()] string SubKey);
+
+        /// <summary>
+        /// InitDir
+        /// </summary>
+        [DispId(6)]
+        public virtual extern string InitDir { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.BStr), In()] set; }
+
+        /// <summary>
+        /// InitFileName
+        /// </summary>
+        [DispId(7)]
+        public virtual extern string InitFileName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.BStr), In()] set; }
+
+        /// <summary>
+        /// Flags
+        /// </summary>
+        [DispId(8)]
+        public virtual extern int Flags { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        /// <summary>
+        /// Options
+        /// </summary>
+        [DispId(9)]
+        public virtual extern int Options { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        /// <summary>
+        /// LastError
+        /// </summary>
+        [DispId(10)]
+        public virtual extern int LastError { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
     /// <summary>
@@ -69,11 +155,54 @@ namespace AxImagesLib
     public class AxViewClass : IAxView, AxView
     {
         /// <summary>
+        /// BackColor
+        /// </summary>
+        [DispId(-501)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint BackColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        /// <summary>
         /// BindToPage
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern void BindToPage([MarshalAs(UnmanagedType.Interface), In()] AxPage pAxPage);
+
+        /// <summary>
+        /// Scale
+        /// </summary>
+        [DispId(2)]
+        public virtual extern int Scale { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        /// <summary>
+        /// StretchStyle
+        /// </summary>
+        [DispId(3)]
+        public virtual extern tagSTRETCHSTYLE StretchStyle { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        /// <summary>
+        /// Position
+        /// </summary>
+        [DispId(4)]
+        public virtual extern tagSMALLPOSITION Position { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        /// <summary>
+        /// ShowHScroll
+        /// </summary>
+        [DispId(5)]
+        public virtual extern bool ShowHScroll { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        /// <summary>
+        /// ShowVScroll
+        /// </summary>
+        [DispId(6)]
+        public virtual extern bool ShowVScroll { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        /// <summary>
+        /// ShowDisabledScrolls
+        /// </summary>
+        [DispId(7)]
+        public virtual extern bool ShowDisabledScrolls { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 
         /// <summary>
         /// GetDisplayRect
@@ -88,6 +217,12 @@ namespace AxImagesLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(9)]
         public virtual extern void SetDisplayRect([In()] int Left, [In()] int Top, [In()] int Right, [In()] int Bottom);
+
+        /// <summary>
+        /// AllowSelection
+        /// </summary>
+        [DispId(10)]
+        public virtual extern bool AllowSelection { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 
         /// <summary>
         /// Redraw
@@ -130,6 +265,12 @@ namespace AxImagesLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(16)]
         public virtual extern void _Internal_PageIsDestroying();
+
+        /// <summary>
+        /// DrawingType
+        /// </summary>
+        [DispId(17)]
+        public virtual extern AXC_DrawFlags DrawingType { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
     
     /// <summary>
@@ -309,100 +450,65 @@ namespace AxImagesLib
         void DoModal([In(), ComAliasName("stdole.OLE_HANDLE")] int hWnd);
         
         /// <summary>
-        /// SetRegistry
+        /// PathName
         /// </summary>
-        [DispId(5)]
-        void SetRegistry([In(), ComAliasName("stdole.OLE_HANDLE")] int hKey, [MarshalAs(UnmanagedType.BStr), In()] string SubKey);
-    }
-
-    /// <summary>
-    /// IAxSaveDialog
-    /// </summary>
-    [ComImport()]
-    [Guid("18DFEFB7-1158-4D94-B4DD-CEE5D7E6C85A")]
-    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
-    public interface IAxSaveDialog
-    {
-        /// <summary>
-        /// SetPage
-        /// </summary>
-        [DispId(1)]
-        void SetPage([MarshalAs(UnmanagedType.Interface), In()] AxPage pAxPage);
-
-        /// <summary>
-        /// DoModal
-        /// </summary>
-        [DispId(2)]
-        void DoModal([In(), ComAliasName("stdole.OLE_HANDLE")] int ParentWnd);
-
-        /// <summary>
-        /// SetRegistry
-        /// </summary>
-        [DispId(5)]
-        void SetRegistry([In(), ComAliasName("stdole.OLE_HANDLE")] int hKey, [MarshalAs(UnmanagedType.BStr), In()] string SubKey);
-    }
-
-    /// <summary>
-    /// IAxView
-    /// </summary>
-    [ComImport()]
-    [Guid("632DA546-4299-459D-871F-C7522FFAB1D5")]
-    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
-    public interface IAxView
-    {       
-        /// <summary>
-        /// BindToPage
-        /// </summary>
-        [DispId(1)]
-        void BindToPage([MarshalAs(UnmanagedType.Interface), In()] AxPage pAxPage);
+        [DispId(3)]
+        string PathName { [return: MarshalAs(UnmanagedType.BStr)] get; }
         
         /// <summary>
-        /// GetDisplayRect
+        /// FileName
+        /// </summary>
+        [DispId(4)]
+        string FileName { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        
+        /// <summary>
+        /// SetRegistry
+        /// </summary>
+        [DispId(5)]
+        void SetRegistry([In(), ComAliasName("stdole.OLE_HANDLE")] int hKey, [MarshalAs(UnmanagedType.BStr), In()] string SubKey);
+        
+        /// <summary>
+        /// FileExt
+        /// </summary>
+        [DispId(7)]
+        string FileExt { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        
+        /// <summary>
+        /// StartPosition
         /// </summary>
         [DispId(8)]
-        void GetDisplayRect([Out()] out int Left, [Out()] out int Top, [Out()] out int Right, [Out()] out int Bottom);
+        int StartPosition { get; }
         
         /// <summary>
-        /// SetDisplayRect
+        /// NextPathName
         /// </summary>
         [DispId(9)]
-        void SetDisplayRect([In()] int Left, [In()] int Top, [In()] int Right, [In()] int Bottom);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_NextPathName([In(), Out()] ref int Position);
         
         /// <summary>
-        /// Redraw
+        /// InitDir
         /// </summary>
-        [DispId(11)]
-        void Redraw();
+        [DispId(10)]
+        string InitDir { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr), In()] set; }
         
         /// <summary>
-        /// GetSelRect
+        /// Flags
         /// </summary>
         [DispId(12)]
-        void GetSelRect([Out()] out int Left, [Out()] out int Top, [Out()] out int Right, [Out()] out int Bottom);
+        int Flags { get; set; }
         
         /// <summary>
-        /// SetSelRect
+        /// Options
         /// </summary>
         [DispId(13)]
-        void SetSelRect([In()] int Left, [In()] int Top, [In()] int Right, [In()] int Bottom);
+        int Options { get; set; }
         
         /// <summary>
-        /// UpdateLayout
+        /// LastError
         /// </summary>
         [DispId(14)]
-        void UpdateLayout();
-        
-        /// <summary>
-        /// UnbindPage
-        /// </summary>
-        [DispId(15)]
-        void UnbindPage();
-        
-        /// <summary>
-        /// _Internal_PageIsDestroying
-        /// </summary>
-        [DispId(16)]
-        void _Internal_PageIsDestroying();
+        int LastError { get; set; }
     }
 }
 #pragma warning restore CS1591
