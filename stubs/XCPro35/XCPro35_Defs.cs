@@ -44,10 +44,10 @@ namespace pdfm
         {
             public PdfOutlineCollection Siblings;
             public int Index;
-            public PdfOutlineCollection Children;
             public PdfDocument Document;
 
             public PdfOutline Outline => Siblings?[Index];
+            public PdfOutlineCollection Children => Siblings == null ? Document.Outlines : Siblings[Index].Outlines;
         }
 
         // Every handle is an index into this list, plus one: documents and bookmark items alike.
@@ -139,7 +139,7 @@ namespace pdfm
         public static int PXCp_GetRootBMItem(int pdf, out int item)
         {
             PdfDocument document = Get<PdfDocument>(pdf);
-            item = document == null ? 0 : NewHandle(new BMItem { Children = document.Outlines, Document = document });
+            item = document == null ? 0 : NewHandle(new BMItem { Document = document });
             return document == null ? PXCp_Error.ERR_HANDLE : 0;
         }
 
@@ -150,9 +150,9 @@ namespace pdfm
             if (current == null)
                 return PXCp_Error.ERR_HANDLE;
             if (pos == PXCp_OutlinePos.PBM_CHILD && current.Children.Count > 0)
-                found = NewHandle(new BMItem { Siblings = current.Children, Index = 0, Children = current.Children[0].Outlines, Document = current.Document });
+                found = NewHandle(new BMItem { Siblings = current.Children, Index = 0, Document = current.Document });
             else if (pos == PXCp_OutlinePos.PBM_NEXT && current.Siblings != null && current.Index + 1 < current.Siblings.Count)
-                found = NewHandle(new BMItem { Siblings = current.Siblings, Index = current.Index + 1, Children = current.Siblings[current.Index + 1].Outlines, Document = current.Document });
+                found = NewHandle(new BMItem { Siblings = current.Siblings, Index = current.Index + 1, Document = current.Document });
             return found == 0 ? PXCp_Error.ERR_NO_ITEM : 0;
         }
 
@@ -195,7 +195,7 @@ namespace pdfm
             if ((info.Mask & BMMaskPage) != 0 && info.Page >= 0 && info.Page < document.PageCount)
                 outline.DestinationPage = document.Pages[info.Page];
             siblings.Add(outline);
-            newItem = NewHandle(new BMItem { Siblings = siblings, Index = siblings.Count - 1, Children = outline.Outlines, Document = document });
+            newItem = NewHandle(new BMItem { Siblings = siblings, Index = siblings.Count - 1, Document = document });
             return 0;
         }
 
