@@ -3,6 +3,7 @@ namespace pdfm
     using System;
     using System.IO;
     using System.Runtime.InteropServices;
+    using System.Text;
 
     internal class pdfm_main
     {
@@ -229,6 +230,7 @@ namespace pdfm
                 {
                     doError(hResult);
                 }
+                Marshal.FreeHGlobal(bmInfo.TitleW);
             }
             num3 = XCPro35_Defs.PXCp_BMGetItem(m_pdf, bmHandle, XCPro35_Defs.PXCp_OutlinePos.PBM_CHILD, out int num4);
             if (PXCp_Error.IS_DS_SUCCESSFUL(num3))
@@ -245,19 +247,19 @@ namespace pdfm
 
         private static void doError(int e)
         {
-            byte[] szError = null;
+            byte[] szError = new byte[0x7d0];
             PXCp_Error.ShowDSErrorString(e);
             PXCp_Error.PXCp_Err_FormatErrorCode(e, szError, 0x7d0);
-            Console.WriteLine("Error: " + e + szError);
+            Console.WriteLine("Error: " + e + " " + Encoding.ASCII.GetString(szError).TrimEnd('\0'));
             Environment.Exit(1);
         }
 
         private static void doWarning(int e)
         {
-            byte[] szError = null;
+            byte[] szError = new byte[0x7d0];
             PXCp_Error.ShowDSErrorString(e);
             PXCp_Error.PXCp_Err_FormatErrorCode(e, szError, 0x7d0);
-            Console.WriteLine("Warning Code : " + e + szError);
+            Console.WriteLine("Warning Code : " + e + " " + Encoding.ASCII.GetString(szError).TrimEnd('\0'));
         }
     }
 }
