@@ -12,53 +12,52 @@ namespace pdfm
 
         private static int checkTag(string pdf)
         {
-            int num = XCPro35_Defs.PXCp_Init(out m_pdf, XCPro35_Defs.g_RegKey, XCPro35_Defs.g_DevCode);
-            if (!PXCp_Error.IS_DS_SUCCESSFUL(num))
+            int result = XCPro35_Defs.PXCp_Init(out m_pdf, XCPro35_Defs.g_RegKey, XCPro35_Defs.g_DevCode);
+            if (!PXCp_Error.IS_DS_SUCCESSFUL(result))
             {
-                doError(num);
+                doError(result);
             }
-            num = XCPro35_Defs.PXCp_ReadDocumentW(m_pdf, pdf, 0);
-            if (!PXCp_Error.IS_DS_SUCCESSFUL(num))
+            result = XCPro35_Defs.PXCp_ReadDocumentW(m_pdf, pdf, 0);
+            if (!PXCp_Error.IS_DS_SUCCESSFUL(result))
             {
-                doError(num);
+                doError(result);
             }
-            string str = "";
-            string str2 = "";
+            string key = "";
+            string value = "";
             int lengthOfKey = 1;
             int lengthOfValue = 1;
             int iInfoIndex = 0;
-            int num5 = 0x42082774;
-            int num6 = 0x42082773;
-            int num7 = 0x42082779;
+            int noMoreEntries = 0x42082773;
+            int warningCode = 0x42082779;
             Console.WriteLine("Checking Metadata from " + pdf);
-            while ((num != num6) && PXCp_Error.IS_DS_SUCCESSFUL(num))
+            while ((result != noMoreEntries) && PXCp_Error.IS_DS_SUCCESSFUL(result))
             {
-                num = XCPro35_Defs.PXCp_GetDocumentInfoExW(m_pdf, iInfoIndex, null, ref lengthOfKey, null, ref lengthOfValue);
-                if (!PXCp_Error.IS_DS_SUCCESSFUL(num) || (lengthOfKey <= 0))
+                result = XCPro35_Defs.PXCp_GetDocumentInfoExW(m_pdf, iInfoIndex, null, ref lengthOfKey, null, ref lengthOfValue);
+                if (!PXCp_Error.IS_DS_SUCCESSFUL(result) || (lengthOfKey <= 0))
                 {
-                    doError(num);
+                    doError(result);
                 }
-                if (num == num6)
+                if (result == noMoreEntries)
                 {
                     break;
                 }
-                if (num == num7)
+                if (result == warningCode)
                 {
-                    doWarning(num);
+                    doWarning(result);
                     break;
                 }
-                str = new string(' ', lengthOfKey);
-                str2 = new string(' ', lengthOfValue);
-                num = XCPro35_Defs.PXCp_GetDocumentInfoExW(m_pdf, iInfoIndex, str, ref lengthOfKey, str2, ref lengthOfValue);
-                if (!PXCp_Error.IS_DS_SUCCESSFUL(num))
+                key = new string(' ', lengthOfKey);
+                value = new string(' ', lengthOfValue);
+                result = XCPro35_Defs.PXCp_GetDocumentInfoExW(m_pdf, iInfoIndex, key, ref lengthOfKey, value, ref lengthOfValue);
+                if (!PXCp_Error.IS_DS_SUCCESSFUL(result))
                 {
-                    doError(num);
+                    doError(result);
                 }
-                Console.WriteLine("Key:" + str + "/Value:" + str2);
-                if (str.IndexOf("WELSAVEXOCR") == 0)
+                Console.WriteLine("Key:" + key + "/Value:" + value);
+                if (key.IndexOf("WELSAVEXOCR") == 0)
                 {
                     Console.WriteLine("Got Tag");
-                    return 0x65;
+                    return 101;
                 }
                 iInfoIndex++;
             }
@@ -83,90 +82,89 @@ namespace pdfm
                 Console.WriteLine("Usage : pdfm.exe imagePDF searchablePDF target [flags]");
                 Environment.Exit(1);
             }
-            string path = args[0];
-            string str2 = args[1];
-            string str3 = args[2];
-            string str4 = "";
+            string imagePdf = args[0];
+            string searchablePdf = args[1];
+            string target = args[2];
+            string flags = "";
             if (args.Length == 4)
             {
-                str4 = args[3].ToLower();
+                flags = args[3].ToLower();
             }
-            Console.WriteLine("Generating " + str3 + " from " + str2);
-            if (!File.Exists(path))
+            Console.WriteLine("Generating " + target + " from " + searchablePdf);
+            if (!File.Exists(imagePdf))
             {
-                Console.WriteLine("File " + path + " does not exist.");
+                Console.WriteLine("File " + imagePdf + " does not exist.");
                 Environment.Exit(1);
             }
-            if (!File.Exists(str2))
+            if (!File.Exists(searchablePdf))
             {
-                Console.WriteLine("File " + str2 + " does not exist.");
+                Console.WriteLine("File " + searchablePdf + " does not exist.");
                 Environment.Exit(1);
             }
-            int num = XCPro35_Defs.PXCp_Init(out m_pdf, XCPro35_Defs.g_RegKey, XCPro35_Defs.g_DevCode);
-            if (!PXCp_Error.IS_DS_SUCCESSFUL(num))
+            int result = XCPro35_Defs.PXCp_Init(out m_pdf, XCPro35_Defs.g_RegKey, XCPro35_Defs.g_DevCode);
+            if (!PXCp_Error.IS_DS_SUCCESSFUL(result))
             {
-                doError(num);
+                doError(result);
             }
-            num = XCPro35_Defs.PXCp_ReadDocumentW(m_pdf, path, 0);
-            if (!PXCp_Error.IS_DS_SUCCESSFUL(num))
+            result = XCPro35_Defs.PXCp_ReadDocumentW(m_pdf, imagePdf, 0);
+            if (!PXCp_Error.IS_DS_SUCCESSFUL(result))
             {
-                doError(num);
+                doError(result);
             }
-            num = XCPro35_Defs.PXCp_GetPagesCount(m_pdf, out int pages);
-            if (!PXCp_Error.IS_DS_SUCCESSFUL(num))
+            result = XCPro35_Defs.PXCp_GetPagesCount(m_pdf, out int pages);
+            if (!PXCp_Error.IS_DS_SUCCESSFUL(result))
             {
-                doError(num);
+                doError(result);
             }
-            num = XCPro35_Defs.PXCp_llGetObjectsCount(m_pdf, out int objects);
-            num = XCPro35_Defs.PXCp_Init(out v_pdf, XCPro35_Defs.g_RegKey, XCPro35_Defs.g_DevCode);
-            if (!PXCp_Error.IS_DS_SUCCESSFUL(num))
+            result = XCPro35_Defs.PXCp_llGetObjectsCount(m_pdf, out int objects);
+            result = XCPro35_Defs.PXCp_Init(out v_pdf, XCPro35_Defs.g_RegKey, XCPro35_Defs.g_DevCode);
+            if (!PXCp_Error.IS_DS_SUCCESSFUL(result))
             {
-                doError(num);
+                doError(result);
             }
-            num = XCPro35_Defs.PXCp_ReadDocumentW(v_pdf, str2, 0);
-            if (!PXCp_Error.IS_DS_SUCCESSFUL(num))
+            result = XCPro35_Defs.PXCp_ReadDocumentW(v_pdf, searchablePdf, 0);
+            if (!PXCp_Error.IS_DS_SUCCESSFUL(result))
             {
-                doError(num);
+                doError(result);
             }
-            string str5 = "";
-            string str6 = "";
+            string key = "";
+            string value = "";
             int lengthOfKey = 1;
             int lengthOfValue = 1;
             int iInfoIndex = 0;
-            int num7 = 0x42082774;
-            int num8 = 0x42082773;
-            int num9 = 0x42082779;
-            if (str4 == "b")
+            int noMoreEntries = 0x42082773;
+            int warningCode = 0x42082779;
+            if (flags == "b")
             {
-                Console.WriteLine("Retaining Metadata from " + path);
-                while ((num != num8) && PXCp_Error.IS_DS_SUCCESSFUL(num))
+                Console.WriteLine("Retaining Metadata from " + imagePdf);
+                while ((result != noMoreEntries) && PXCp_Error.IS_DS_SUCCESSFUL(result))
                 {
-                    num = XCPro35_Defs.PXCp_GetDocumentInfoExW(m_pdf, iInfoIndex, null, ref lengthOfKey, null, ref lengthOfValue);
-                    if (!PXCp_Error.IS_DS_SUCCESSFUL(num) || (lengthOfKey <= 0))
+                    result = XCPro35_Defs.PXCp_GetDocumentInfoExW(m_pdf, iInfoIndex, null, ref lengthOfKey, null, ref lengthOfValue);
+                    if (!PXCp_Error.IS_DS_SUCCESSFUL(result) || (lengthOfKey <= 0))
                     {
-                        doError(num);
+                        doError(result);
                     }
-                    if (num == num8)
+                    if (result == noMoreEntries)
                     {
                         break;
                     }
-                    if (num == num9)
+                    if (result == warningCode)
                     {
-                        doWarning(num);
+                        doWarning(result);
                         break;
                     }
-                    str5 = new string(' ', lengthOfKey);
-                    str6 = new string(' ', lengthOfValue);
-                    num = XCPro35_Defs.PXCp_GetDocumentInfoExW(m_pdf, iInfoIndex, str5, ref lengthOfKey, str6, ref lengthOfValue);
-                    if (!PXCp_Error.IS_DS_SUCCESSFUL(num))
+                    key = new string(' ', lengthOfKey);
+                    value = new string(' ', lengthOfValue);
+                    result = XCPro35_Defs.PXCp_GetDocumentInfoExW(m_pdf, iInfoIndex, key, ref lengthOfKey, value, ref lengthOfValue);
+                    if (!PXCp_Error.IS_DS_SUCCESSFUL(result))
                     {
-                        doError(num);
+                        doError(result);
                     }
-                    Console.WriteLine("Key:" + str5 + "/Value:" + str6);
-                    num = XCPro35_Defs.PXCp_SetDocumentInfoExW(v_pdf, str5, str6);
-                    if (!PXCp_Error.IS_DS_SUCCESSFUL(num))
+                    Console.WriteLine("Key:" + key + "/Value:" + value);
+                    result = XCPro35_Defs.PXCp_SetDocumentInfoExW(v_pdf, key, value);
+                    if (!PXCp_Error.IS_DS_SUCCESSFUL(result))
                     {
-                        doError(num);
+                        doError(result);
                     }
                     iInfoIndex++;
                     if (iInfoIndex > 100)
@@ -174,25 +172,25 @@ namespace pdfm
                         break;
                     }
                 }
-                num = XCPro35_Defs.PXCp_SetDocumentInfoExW(v_pdf, "WELSAVEXOCR", "3.01");
-                if (!PXCp_Error.IS_DS_SUCCESSFUL(num))
+                result = XCPro35_Defs.PXCp_SetDocumentInfoExW(v_pdf, "WELSAVEXOCR", "3.01");
+                if (!PXCp_Error.IS_DS_SUCCESSFUL(result))
                 {
-                    doError(num);
+                    doError(result);
                 }
             }
-            if (str4 == "m")
+            if (flags == "m")
             {
-                Console.WriteLine("Retaining Bookmarks from " + path);
-                num = XCPro35_Defs.PXCp_GetRootBMItem(m_pdf, out int bmItemHandle);
-                if (PXCp_Error.IS_DS_SUCCESSFUL(num))
+                Console.WriteLine("Retaining Bookmarks from " + imagePdf);
+                result = XCPro35_Defs.PXCp_GetRootBMItem(m_pdf, out int bmItemHandle);
+                if (PXCp_Error.IS_DS_SUCCESSFUL(result))
                 {
                     ReadOutline(bmItemHandle, -1, -1);
                 }
             }
-            num = XCPro35_Defs.PXCp_WriteDocumentW(v_pdf, str3, XCPro35_Defs.PXCp_CreationDisposition.PXCp_CreationDisposition_Overwrite, 0);
-            if (!PXCp_Error.IS_DS_SUCCESSFUL(num))
+            result = XCPro35_Defs.PXCp_WriteDocumentW(v_pdf, target, XCPro35_Defs.PXCp_CreationDisposition.PXCp_CreationDisposition_Overwrite, 0);
+            if (!PXCp_Error.IS_DS_SUCCESSFUL(result))
             {
-                doError(num);
+                doError(result);
             }
         }
 
@@ -203,21 +201,21 @@ namespace pdfm
             XCPro35_Defs.PXCp_BMInfo bmInfo = new XCPro35_Defs.PXCp_BMInfo();
             bmInfo.cbSize = Marshal.SizeOf(bmInfo);
             bmInfo.Mask = 0x76;
-            int num3 = XCPro35_Defs.PXCp_BMGetItemInfo(m_pdf, bmHandle, ref bmInfo);
-            if (PXCp_Error.IS_DS_FAILED(num3))
+            int result = XCPro35_Defs.PXCp_BMGetItemInfo(m_pdf, bmHandle, ref bmInfo);
+            if (PXCp_Error.IS_DS_FAILED(result))
             {
                 return -1;
             }
             if (bmInfo.LengthOfTitle != 0)
             {
-                string s = new string('H', bmInfo.LengthOfTitle);
-                bmInfo.TitleW = Marshal.StringToHGlobalUni(s);
-                num3 = XCPro35_Defs.PXCp_BMGetItemInfo(m_pdf, bmHandle, ref bmInfo);
-                if (PXCp_Error.IS_DS_FAILED(num3))
+                string title = new string('H', bmInfo.LengthOfTitle);
+                bmInfo.TitleW = Marshal.StringToHGlobalUni(title);
+                result = XCPro35_Defs.PXCp_BMGetItemInfo(m_pdf, bmHandle, ref bmInfo);
+                if (PXCp_Error.IS_DS_FAILED(result))
                 {
                     return -1;
                 }
-                s = Marshal.PtrToStringUni(bmInfo.TitleW);
+                title = Marshal.PtrToStringUni(bmInfo.TitleW);
                 if (NodeParent == -1)
                 {
                     hResult = XCPro35_Defs.PXCp_BMInsertItem(v_pdf, 0, 6, out iItemHandle, ref bmInfo);
@@ -232,33 +230,33 @@ namespace pdfm
                 }
                 Marshal.FreeHGlobal(bmInfo.TitleW);
             }
-            num3 = XCPro35_Defs.PXCp_BMGetItem(m_pdf, bmHandle, XCPro35_Defs.PXCp_OutlinePos.PBM_CHILD, out int num4);
-            if (PXCp_Error.IS_DS_SUCCESSFUL(num3))
+            result = XCPro35_Defs.PXCp_BMGetItem(m_pdf, bmHandle, XCPro35_Defs.PXCp_OutlinePos.PBM_CHILD, out int childHandle);
+            if (PXCp_Error.IS_DS_SUCCESSFUL(result))
             {
-                ReadOutline(num4, iItemHandle, -1);
+                ReadOutline(childHandle, iItemHandle, -1);
             }
-            num3 = XCPro35_Defs.PXCp_BMGetItem(m_pdf, bmHandle, XCPro35_Defs.PXCp_OutlinePos.PBM_NEXT, out int num5);
-            if (PXCp_Error.IS_DS_SUCCESSFUL(num3))
+            result = XCPro35_Defs.PXCp_BMGetItem(m_pdf, bmHandle, XCPro35_Defs.PXCp_OutlinePos.PBM_NEXT, out int nextHandle);
+            if (PXCp_Error.IS_DS_SUCCESSFUL(result))
             {
-                ReadOutline(num5, NodeParent, -1);
+                ReadOutline(nextHandle, NodeParent, -1);
             }
             return iItemHandle;
         }
 
         private static void doError(int e)
         {
-            byte[] szError = new byte[0x7d0];
+            byte[] szError = new byte[2000];
             PXCp_Error.ShowDSErrorString(e);
-            PXCp_Error.PXCp_Err_FormatErrorCode(e, szError, 0x7d0);
+            PXCp_Error.PXCp_Err_FormatErrorCode(e, szError, szError.Length);
             Console.WriteLine("Error: " + e + " " + Encoding.ASCII.GetString(szError).TrimEnd('\0'));
             Environment.Exit(1);
         }
 
         private static void doWarning(int e)
         {
-            byte[] szError = new byte[0x7d0];
+            byte[] szError = new byte[2000];
             PXCp_Error.ShowDSErrorString(e);
-            PXCp_Error.PXCp_Err_FormatErrorCode(e, szError, 0x7d0);
+            PXCp_Error.PXCp_Err_FormatErrorCode(e, szError, szError.Length);
             Console.WriteLine("Warning Code : " + e + " " + Encoding.ASCII.GetString(szError).TrimEnd('\0'));
         }
     }
