@@ -6,7 +6,7 @@ namespace AxImagesLib {
     
     
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("B5AFBF07-7FF7-4F75-B53F-5B7E1D622752")]
     [ComImport()]
     public class AxOpenDialogClass : IAxOpenDialog, AxOpenDialog {
@@ -279,14 +279,14 @@ namespace AxImagesLib {
     }
 
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("C0710F81-A325-414F-AB11-5ECFAAAAAC89")]
     [ComImport()]
     [ComSourceInterfaces("AxImagesLib._IAxImageEvents\0\0")]
     public class AxImageClass : IAxImage, AxImage, _IAxImageEvents_Event {
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1)]
         public virtual extern void Internal_Init();
 
@@ -296,7 +296,7 @@ namespace AxImagesLib {
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Internal_GetXCImage([Out] System.IntPtr pXCImage);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -356,7 +356,7 @@ namespace AxImagesLib {
     }
     
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("11B1634C-A018-4597-888F-A47E03E3EAC3")]
     [ComImport()]
     [ComSourceInterfaces("AxImagesLib._IAxImageManagerEvents\0\0")]

@@ -3,7 +3,7 @@ namespace AxImagesLib
     using System;
     using System.Runtime.InteropServices;
 
-    [ComImport(), Guid("C30719BC-6D45-405E-9D3D-193ECD5FA1B9"), TypeLibType((short)4288)]
+    [ComImport(), Guid("C30719BC-6D45-405E-9D3D-193ECD5FA1B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IAxSaveDialog
     {
         [DispId(1)]
@@ -35,7 +35,7 @@ namespace AxImagesLib
         public uint dwHighDateTime;
     }
 
-    [ComImport(), Guid("EC98C942-3A22-4339-9D21-FB00E0140431"), TypeLibType((short)4288)]
+    [ComImport(), Guid("EC98C942-3A22-4339-9D21-FB00E0140431"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IAxView
     {
         [DispId(-501)]
@@ -71,13 +71,13 @@ namespace AxImagesLib
         void UpdateLayout();
         [DispId(15)]
         void UnbindPage();
-        [DispId(0x10)]
+        [DispId(16)]
         void _Internal_PageIsDestroying();
         [DispId(17)]
         AXC_DrawFlags DrawingType { get; set; }
     }
 
-    [ComImport(), InterfaceType((short)1), Guid("0C733A30-2A1C-11CE-ADE5-00AA0044773D")]
+    [ComImport(), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("0C733A30-2A1C-11CE-ADE5-00AA0044773D")]
     public interface ISequentialStream
     {
         void RemoteRead(out byte pv, [In] uint cb, out uint pcbRead);
@@ -101,7 +101,7 @@ namespace AxImagesLib
         public uint Reserved;
     }
 
-    [ComImport(), Guid("0000000C-0000-0000-C000-000000000046"), InterfaceType((short)1)]
+    [ComImport(), Guid("0000000C-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IStream : ISequentialStream
     {
         // From ISequentialStream
@@ -120,7 +120,7 @@ namespace AxImagesLib
         void Clone([MarshalAs(UnmanagedType.Interface)] out IStream ppstm);
     }
 
-    [ComImport(), Guid("C8F894ED-6348-446B-A369-120EECA7528D"), InterfaceType((short)2), TypeLibType((short)4096)]
+    [ComImport(), Guid("C8F894ED-6348-446B-A369-120EECA7528D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IAxImageEvents
     {
         [DispId(1)]
@@ -140,7 +140,7 @@ namespace AxImagesLib
         AXI_FULLWINDOW
     }
 
-    [ComImport(), Guid("1E4BBE3E-598E-4B02-9C64-A956336227C6"), TypeLibType((short)4096), InterfaceType((short)2)]
+    [ComImport(), Guid("1E4BBE3E-598E-4B02-9C64-A956336227C6"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IAxPageEvents
     {
         [DispId(1)]
@@ -165,24 +165,24 @@ namespace AxImagesLib
     [ComVisible(false)]
     public delegate void _IAxPageEvents_Fire_InProgressEventHandler([In] int State, [In] int Level);
 
-    [ComEventInterface(typeof(_IAxImageEvents), typeof(_IAxImageEvents_EventProvider)), ComVisible(false), TypeLibType((short)16)]
+    [ComEventInterface(typeof(_IAxImageEvents), typeof(_IAxImageEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IAxImageEvents_Event
     {
         event _IAxImageEvents_InProgressEventHandler InProgress;
     }
 
-    [ComEventInterface(typeof(_IAxPageEvents), typeof(_IAxPageEvents_EventProvider)), ComVisible(false), TypeLibType((short)16)]
+    [ComEventInterface(typeof(_IAxPageEvents), typeof(_IAxPageEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IAxPageEvents_Event
     {
         event _IAxPageEvents_Fire_InProgressEventHandler Fire_InProgress;
     }
 
-    [InterfaceType((short)2), TypeLibType((short)4096)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IAxImageManagerEvents
     {
     }
 
-    [ComVisible(false), TypeLibType((short)16)]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IAxImageManagerEvents_Event
     {
     }
