@@ -406,12 +406,12 @@ namespace AxImagesLib {
         
         public int m_dwCookie;
 
-        public void InProgress(int a, int b)
+        public void InProgress(int State, int Level)
         {
             var inProgressDelegate = m_InProgressDelegate;
             
             if (inProgressDelegate != null)
-                inProgressDelegate(a,b);
+                inProgressDelegate(State, Level);
         }
         
         internal _IAxImageEvents_SinkHelper()
@@ -428,12 +428,12 @@ namespace AxImagesLib {
         
         public int m_dwCookie;
 
-        public void Fire_InProgress(int a, int b)
+        public void Fire_InProgress(int State, int Level)
         {
             var fireInProgressDelegate = m_Fire_InProgressDelegate;
             
             if (fireInProgressDelegate != null)
-                fireInProgressDelegate(a,b);
+                fireInProgressDelegate(State, Level);
         }
         
         internal _IAxPageEvents_SinkHelper()
